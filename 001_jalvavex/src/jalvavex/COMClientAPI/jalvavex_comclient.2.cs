@@ -2,7 +2,7 @@ using System;
 using COMClientAPILib;
 using System.Security.Cryptography;
 using System.Xml.Linq;
-using ADVCOMAPILib;
+using ADVANTAGELib;
 
 namespace jalvavex.COMClientAPI
 {
@@ -108,7 +108,7 @@ namespace jalvavex.COMClientAPI
 
                     if (string.Equals(cardnumber, Employee["CardNumber"].ToString()))
                     {
-                        result = Employee.GetCardholderImage(ADVCOMAPILib.AdvImageType.AdvCardholderImage);
+                        result = Employee.GetCardholderImage(ADVANTAGELib.AdvImageType.AdvCardholderImage);
                     }
                 }//end of foreach 
             }
@@ -134,7 +134,7 @@ namespace jalvavex.COMClientAPI
 
                     if (string.Equals(cardnumber, Employee["CardNumber"].ToString()))
                     {
-                        result = Employee.GetCardholderImage(ADVCOMAPILib.AdvImageType.AdvCardholderImage);
+                        result = Employee.GetCardholderImage(ADVANTAGELib.AdvImageType.AdvCardholderImage);
                     }
                 }//end of foreach 
             }

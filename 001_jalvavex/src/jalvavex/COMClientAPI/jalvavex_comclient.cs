@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using COMClientAPILib;
 using System.Security.Cryptography;
 using System.Xml.Linq;
-using ADVCOMAPILib;
+using ADVANTAGELib;
 using System.Diagnostics;
 
 /// <summary>
@@ -46,6 +46,7 @@ namespace jalvavex.COMClientAPI
                 {
                     CallbackMessage(MsgType.log, "Initialize", "_client == null");
                     _client = new COMClient();
+                    _client.OnEvent += _client_OnEvent;
                     CallbackMessage(MsgType.log, "Initialize", "_client == null, So I make new object..!");
                 }
                 CallbackMessage(MsgType.log, "Initialize", "Success to Initialize");
@@ -54,6 +55,26 @@ namespace jalvavex.COMClientAPI
             catch (Exception ex)
             {
                 CallbackMessage(MsgType.err, "Initialize", ex.Message);
+                return false;
+            }
+        }
+        /// <summary>
+        /// Connects the client to the default server as id/pw, then logs the HR session on.
+        /// </summary>
+        public bool InitServer(string id, string pw)
+        {
+            try
+            {
+                USER = id;
+                PASSWORD = pw;
+                _client.Connect(jalvavex.HR.Utils.GetDefaultServerName(), USER, PASSWORD);
+                HR_Logon();
+                CallbackMessage(MsgType.log, "InitServer", "Success to InitServer");
+                return true;
+            }
+            catch (Exception ex)
+            {
+                CallbackMessage(MsgType.err, "InitServer", ex.Message);
                 return false;
             }
         }
@@ -68,7 +89,8 @@ namespace jalvavex.COMClientAPI
             {
                 HR_Logoff();
                 _client.Disconnect();
-                Marshal.ReleaseComObject(_client);
+                if (Marshal.IsComObject(_client))
+                    Marshal.ReleaseComObject(_client);
                 CallbackMessage(MsgType.log, "ReleaseServer", "Success to ReleaseServer");
                 return true;
             }
@@ -209,9 +231,8 @@ namespace jalvavex.COMClientAPI
                             }//if (ge.Type == EObjType.objSystemEvent || ge.Type == EObjType.objDoorEvent) 
                             else if (ge.Type == EObjType.objCardEvent)
                             {
-                                // The cardholder is dereferenced without a check, so a card event
-                                // with no operator throws and ends the loop for the remaining
-                                // events.
+                                // A card event with no cardholder (an unknown card) is still
+                                // forwarded, with an empty CARDHOLDERNAME.
                                 var cardholder = ge.Operator as IOperator;
 
                                 xmlServerEvent.Add(new XElement("TYPE", ge.Type));
@@ -219,7 +240,7 @@ namespace jalvavex.COMClientAPI
                                 xmlServerEvent.Add(new XElement("DESCRIPTION", ge.Description));
                                 xmlServerEvent.Add(new XElement("LOCATION", ge.Location));
                                 xmlServerEvent.Add(new XElement("SERVERTIME", ge.ServerTime));
-                                xmlServerEvent.Add(new XElement("CARDHOLDERNAME", cardholder.FirstName + " " + cardholder.LastName));
+                                xmlServerEvent.Add(new XElement("CARDHOLDERNAME", cardholder == null ? "" : cardholder.FirstName + " " + cardholder.LastName));
 
                                 // Card events are assumed to also implement IAccessEvent; a failed
                                 // cast is caught by the outer handler.
@@ -288,11 +309,10 @@ namespace jalvavex.COMClientAPI
 
                     if (devicelists != null)
                     {
-                        // xmlEntitys is overwritten for each device, so DEVICELIST holds only the
-                        // last device found, or is empty if none.
+                        // Every device found goes into DEVICELIST, which is empty if none.
                         XElement xmlEntitys = null;
                         List<XElement> xmlChannels = new List<XElement>();
-                        XElement xmlXafDevice = null;
+                        XElement xmlXafDevice = new XElement("DEVICELIST");
                         foreach (var e in devicelists)
                         {
                             if (e is IGenericObj)
@@ -315,10 +335,10 @@ namespace jalvavex.COMClientAPI
                                         xmlRelatives.Add(x);
                                     }
                                     xmlEntitys.Add(xmlRelatives);
+                                    xmlXafDevice.Add(xmlEntitys);
                                 }
                             }
                         }
-                        xmlXafDevice = new XElement("DEVICELIST", xmlEntitys);
                         CallbackMessage(MsgType.msg, "GetDeviceList", xmlXafDevice.ToString());
                     }
 

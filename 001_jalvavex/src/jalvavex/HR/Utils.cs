@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ADVCOMAPILib;
+using ADVANTAGELib;
 using System.Runtime.InteropServices;
 using Siemens.SiPass.Exception;
 using Microsoft.Win32;
