@@ -49,7 +49,7 @@ namespace Tests
         }
 
         [Fact]
-        public void EveryExchangeEventReachesTheHost()
+        public async Task EveryExchangeEventReachesTheHost()
         {
             var exchange = new TcpListener(IPAddress.Loopback, 0);
             exchange.Start();
@@ -66,7 +66,7 @@ namespace Tests
             });
 
             string output = RunHost(port);
-            played.Wait();
+            await played;
 
             Assert.Contains("log|InitServer|Success to InitServer", output);
             Assert.Contains("log|StartMonitor|Start Listening and MonitorThread", output);

@@ -76,16 +76,17 @@ namespace Stentofon.AlphaCom.AlphaNet.Client
         public bool AutoGetStationState { get; set; }
         public bool AutoSyncCallRequests { get; set; }
         public VerboseLevel VerboseLevel { get; set; }
-        public MessagePrintFormat MessagePrintFormat { get; private set; }
 
         public bool IsConnected
         {
             get { return connected; }
         }
 
+        /// <summary>
+        /// The stand-in prints messages in its one format, their fields as &lt;KEY&gt;value&lt;/KEY&gt;.
+        /// </summary>
         public void SetMessagePrinformat(MessagePrintFormat format)
         {
-            MessagePrintFormat = format;
         }
 
         /// <summary>
