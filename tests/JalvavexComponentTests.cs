@@ -56,6 +56,8 @@ namespace Tests
             Assert.False(other.InitServer("SIEMENS", "wrong"));
             Assert.Contains(otherMessages, m => m.StartsWith("err|InitServer|"));
             Assert.False(other.GetDeviceList());
+            Assert.False(other.UnlockDoor("102"));
+            Assert.Contains(otherMessages, m => m.StartsWith("err|UnlockDoor|"));
         }
 
         [Fact]

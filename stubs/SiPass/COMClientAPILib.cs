@@ -137,6 +137,8 @@ namespace COMClientAPILib
 
         public void Process(ManualCommand command)
         {
+            if (State != EClientState.cstateConnected)
+                throw new InvalidOperationException("The client is not connected");
             SiPassServer.Instance.Process(command, ConnectedOperator);
         }
 
