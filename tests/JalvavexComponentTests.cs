@@ -67,9 +67,12 @@ namespace Tests
 
             XElement list = XElement.Parse(Sent("msg|GetDeviceList|").Single());
             var devices = list.Elements("DEVICE").ToList();
-            Assert.Equal(new[] { "10", "20" }, devices.Select(d => d.Element("ID").Value));
+            Assert.Equal(new[] { "10", "20", "30", "40" }, devices.Select(d => d.Element("ID").Value));
             Assert.Equal(new[] { "101" }, devices[0].Element("CHANNELS").Elements("CHANNEL").Select(c => c.Element("ID").Value));
             Assert.Equal(new[] { "102" }, devices[1].Element("CHANNELS").Elements("CHANNEL").Select(c => c.Element("ID").Value));
+            // DRI 3 has nothing under it, DRI 4 no door under its reader.
+            Assert.Empty(devices[2].Element("CHANNELS").Elements());
+            Assert.Empty(devices[3].Element("CHANNELS").Elements());
         }
 
         [Fact]
@@ -96,6 +99,7 @@ namespace Tests
             Assert.Contains(messages, m => m.StartsWith("err|UnlockDoor|"));
             Assert.Contains(messages, m => m.StartsWith("err|LockDoor|"));
             Assert.Equal(8000, component.GetDeviceStatus("front"));
+            Assert.Contains(messages, m => m.StartsWith("err|GetDeviceStatus|"));
         }
 
         [Fact]
@@ -151,6 +155,12 @@ namespace Tests
             Assert.Contains(messages, m => m.StartsWith("log|OnEvent(objSystemEvent)|SIEMENS SIEMENS logoff from "));
             Assert.Contains("log|ReleaseServer|Success to ReleaseServer", messages);
             Assert.False(component.GetDeviceList());
+
+            messages.Clear();
+            Assert.True(component.Initialize());
+            Assert.Contains("log|Initialize|_client == null, So I make new object..!", messages);
+            Assert.True(component.InitServer("SIEMENS", "sipass"));
+            Assert.True(component.GetDeviceList());
         }
     }
 }

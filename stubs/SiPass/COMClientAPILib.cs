@@ -130,9 +130,13 @@ namespace COMClientAPILib
             return SiPassServer.Instance.GetByType(type).ToArray();
         }
 
+        /// <summary>
+        /// Null, not an empty array, when the object has no relatives of that kind.
+        /// </summary>
         public Array GetRelatives(EObjType type, int id, ERelation relation, object filter)
         {
-            return SiPassServer.Instance.GetRelatives(type, id, relation).ToArray();
+            object[] relatives = SiPassServer.Instance.GetRelatives(type, id, relation).ToArray();
+            return relatives.Length == 0 ? null : relatives;
         }
 
         public void Process(ManualCommand command)

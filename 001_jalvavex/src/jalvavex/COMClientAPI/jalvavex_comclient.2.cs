@@ -27,6 +27,7 @@ namespace jalvavex.COMClientAPI
             catch (Exception ex)
             {
                 Console.WriteLine("SipassHR-Logon {0} ", ex.Message);
+                CallbackMessage(MsgType.err, "HR_Logon", ex.Message);
             }
         }
 

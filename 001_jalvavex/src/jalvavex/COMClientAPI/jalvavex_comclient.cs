@@ -35,8 +35,9 @@ namespace jalvavex.COMClientAPI
 
 
         /// <summary>
-        /// Safe to call repeatedly: an existing client is kept, so only the first call creates a
-        /// COMClient. Returns false only if constructing the client throws.
+        /// Safe to call repeatedly: an existing client is kept, so only the first call, or the first
+        /// after ReleaseServer, creates a COMClient. Returns false only if constructing the client
+        /// throws.
         /// </summary>
         public bool Initialize()
         {
@@ -80,8 +81,7 @@ namespace jalvavex.COMClientAPI
         }
         /// <summary>
         /// Order matters: the HR session is logged off first, then the client is disconnected and
-        /// its COM reference released. After this, _client still holds the released object, so
-        /// Initialize will not create a new one.
+        /// its COM reference released. _client is then cleared, so Initialize creates a new one.
         /// </summary>
         public bool ReleaseServer()
         {
@@ -91,6 +91,7 @@ namespace jalvavex.COMClientAPI
                 _client.Disconnect();
                 if (Marshal.IsComObject(_client))
                     Marshal.ReleaseComObject(_client);
+                _client = null;
                 CallbackMessage(MsgType.log, "ReleaseServer", "Success to ReleaseServer");
                 return true;
             }
@@ -160,7 +161,7 @@ namespace jalvavex.COMClientAPI
                                     xmlServerEvent.Add(new XElement("SERVERTIME", ge.ServerTime));
                                     xmlServerEvents.Add(xmlServerEvent);
                                     CallbackMessage(MsgType.log, "OnEvent", xmlServerEvent.ToString());
-                                    Debug.WriteLine("[DraraRio] OnEvent - {0}", xmlServerEvent.ToString());
+                                    Debug.WriteLine("[DraraRio] OnEvent - " + xmlServerEvent.ToString());
                                 }
                                 else if (ge.Description.Contains("is communicating"))
                                 {
@@ -171,7 +172,7 @@ namespace jalvavex.COMClientAPI
                                     xmlServerEvent.Add(new XElement("SERVERTIME", ge.ServerTime));
                                     xmlServerEvents.Add(xmlServerEvent);
                                     CallbackMessage(MsgType.log, "OnEvent", xmlServerEvent.ToString());
-                                    Debug.WriteLine("[DraraRio] OnEvent - {0}", xmlServerEvent.ToString());
+                                    Debug.WriteLine("[DraraRio] OnEvent - " + xmlServerEvent.ToString());
                                 }
                                 else if (ge.Description.Equals("Locked"))
                                 {//LOCKED OR UNLOCKED
@@ -183,14 +184,12 @@ namespace jalvavex.COMClientAPI
                                     xmlServerEvent.Add(new XElement("SERVERTIME", ge.ServerTime));
 
                                     var Operators = ge.Operator as IOperator;
-                                    // The operator object itself is passed as content, so the
-                                    // element holds its string form, not separate name fields.
-                                    xmlServerEvent.Add(new XElement("OPERATOR", Operators));
+                                    xmlServerEvent.Add(new XElement("OPERATOR", Operators == null ? "" : Operators.FirstName + " " + Operators.LastName));
 
                                     xmlServerEvents.Add(xmlServerEvent);
 
                                     CallbackMessage(MsgType.msg, "OnDoorEvent", xmlServerEvents.ToString());
-                                    Debug.WriteLine("[DraraRio] OnEvent - {0}", xmlServerEvents.ToString());
+                                    Debug.WriteLine("[DraraRio] OnEvent - " + xmlServerEvents.ToString());
                                 }
                                 else if (ge.Description.Equals("Unlocked"))
                                 {//LOCKED OR UNLOCKED
@@ -204,7 +203,7 @@ namespace jalvavex.COMClientAPI
                                     xmlServerEvents.Add(xmlServerEvent);
 
                                     CallbackMessage(MsgType.msg, "OnDoorEvent", xmlServerEvents.ToString());
-                                    Debug.WriteLine("[DraraRio] OnEvent - {0}", xmlServerEvents.ToString());
+                                    Debug.WriteLine("[DraraRio] OnEvent - " + xmlServerEvents.ToString());
                                 }
                                 else if (ge.Description.Equals("Input tamper.") ||
                                     ge.Description.Equals("Door tamper.") ||
@@ -277,7 +276,7 @@ namespace jalvavex.COMClientAPI
                                 xmlServerEvents.Add(xmlServerEvent);
 
                                 CallbackMessage(MsgType.msg, "CardEvent", xmlServerEvents.ToString());
-                                Debug.WriteLine("[DraraRio] CardEvent - {0}", xmlServerEvents.ToString());
+                                Debug.WriteLine("[DraraRio] CardEvent - " + xmlServerEvents.ToString());
                             }
                             else
                             {
@@ -291,7 +290,7 @@ namespace jalvavex.COMClientAPI
             catch (Exception ex)
             {
                 CallbackMessage(MsgType.err, "Event", ex.Message);
-                Debug.Write("[DraraRio] Event - {0}", ex.Message);
+                Debug.Write("[DraraRio] Event - " + ex.Message);
             }
         }
 
@@ -362,13 +361,15 @@ namespace jalvavex.COMClientAPI
 
         /// <summary>
         /// Walks three levels down from the object and returns only the third-level objects as
-        /// CHANNEL elements; objects at the first two levels are not emitted. A null array at the
-        /// first or third level throws, while a null at the second level is skipped.
+        /// CHANNEL elements; objects at the first two levels are not emitted. A null array, an
+        /// object with no relatives, is skipped at every level.
         /// </summary>
         private List<XElement> GetChannelChildrun(EObjType eObjType, int p)
         {
             List<XElement> xmlChannels = new List<XElement>();
             Array arrayRelative = _client.GetRelatives(eObjType, p, ERelation.relRelativeDown, null);
+            if (arrayRelative == null)
+                return xmlChannels;
             foreach (var r in arrayRelative)
             {
                 var child = r as IGenericObj;
@@ -383,6 +384,8 @@ namespace jalvavex.COMClientAPI
                             if (childchild != null)
                             {
                                 Array arrayChildRelativesChild = _client.GetRelatives(childchild.Type, childchild.ID, ERelation.relRelativeDown, null);
+                                if (arrayChildRelativesChild == null)
+                                    continue;
 
                                 foreach (var g in arrayChildRelativesChild)
                                 {
@@ -417,13 +420,13 @@ namespace jalvavex.COMClientAPI
         public int GetDeviceStatus(string id)
         {
             // 8000 (locked) is the default, so a missing state, unknown description, disconnected
-            // client or any exception is reported as locked.
+            // client or any exception is reported as locked; an exception is also sent as err.
             int statusCode = 8000;
             try
             {
                 if (_client.State == EClientState.cstateConnected)
                 {
-                    // id must parse as an int, or the exception is swallowed and 8000 is returned.
+                    // id must parse as an int, or the exception is sent as err and 8000 is returned.
                     // Only the first owner relative is read as the door state.
                     var e = _client.GetRelatives(EObjType.objDoor, int.Parse(id), ERelation.relOwner, null);
                     IObjState o = (IObjState)e.GetValue(0);
@@ -444,7 +447,7 @@ namespace jalvavex.COMClientAPI
             }
             catch (Exception ex)
             {
-
+                CallbackMessage(MsgType.err, "GetDeviceStatus", ex.Message);
             }
             return statusCode;
         }

@@ -27,8 +27,8 @@ namespace jalvavex.HR
         }
 
         /// <summary>
-        /// The server name is read from the local machine's registry. When the key is absent, the
-        /// local host name is used as the server.
+        /// The server name is read from the local machine's registry. When the key or its
+        /// DefaultServer value is absent, the local host name is used as the server.
         /// </summary>
         public static String GetDefaultServerName()
         {
@@ -42,14 +42,13 @@ namespace jalvavex.HR
             {
                 System.Console.WriteLine("GetDefaultServerName chk3");
 
-                // If the key exists but has no DefaultServer value, this returns null rather than
-                // falling back to the host name. A value that is not a string makes the cast
-                // throw, and nothing here catches that.
+                // A value that is not a string makes the cast throw, and nothing here catches that.
                 String serverName = (String)key.GetValue("DefaultServer");
+                key.Close();
 
                 System.Console.WriteLine("GetDefaultServerName chk4");
 
-                return serverName;
+                return serverName ?? System.Net.Dns.GetHostName();
             }
             else
             {
@@ -781,10 +780,8 @@ namespace jalvavex.HR
         /// </summary>
         public static void HandleExceptionError(Exception exc)
         {
-            // Only COMException, ValidationException and ArgumentException have their message
-            // written to the console. Any other exception type, such as a NullReferenceException
-            // from a null argument, is swallowed with no output, and the caller only sees the null
-            // or false result.
+            // Every exception has its message written to the console; the caller sees only the
+            // null or false result.
             if (exc is COMException)
             {
                 Console.WriteLine((exc as COMException).Message);
@@ -796,6 +793,10 @@ namespace jalvavex.HR
             else if (exc is ArgumentException)
             {
                 Console.WriteLine((exc as ArgumentException).Message);
+            }
+            else
+            {
+                Console.WriteLine(exc.Message);
             }
         }
     }
