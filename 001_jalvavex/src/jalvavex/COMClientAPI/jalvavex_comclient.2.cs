@@ -17,9 +17,7 @@ namespace jalvavex.COMClientAPI
             {
                 if (jalvavex.HR.Utils.Session == null)
                     jalvavex.HR.Utils.Session = new AdvSession();
-                string ServerName = jalvavex.HR.Utils.GetDefaultServerName();
-
-                jalvavex.HR.Utils.Session.ServerName = ServerName;
+                jalvavex.HR.Utils.Session.ServerName = jalvavex.HR.Utils.GetDefaultServerName();
 
                 jalvavex.HR.Utils.Session.Connect();
                 jalvavex.HR.Utils.Session.Logon("SIEMENS", "<PASSWORD>", 0, 0);
@@ -46,8 +44,7 @@ namespace jalvavex.COMClientAPI
                     jalvavex.HR.Utils.Session.Disconnect();
 
                     //세션을 종료하고 초기화 시킨다.
-                    string ServerName = "";
-                    jalvavex.HR.Utils.Session.ServerName = ServerName;
+                    jalvavex.HR.Utils.Session.ServerName = "";
 
                     jalvavex.HR.Utils.Session = null;
                 }

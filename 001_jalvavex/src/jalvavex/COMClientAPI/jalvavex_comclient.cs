@@ -130,7 +130,7 @@ namespace jalvavex.COMClientAPI
                                 ge.Location == "SIEMENS" &&
                                 ge.Description.Contains("SIEMENS SIEMENS logoff from"))
                             {
-                                CallbackMessage(MsgType.log, "OnEvent(" + ge.Type.ToString() + ")", ge.Description.ToString());
+                                CallbackMessage(MsgType.log, "OnEvent(" + ge.Type.ToString() + ")", ge.Description);
                             }
                             else if (ge.Type == EObjType.objSystemEvent &&
                                 ge.SubType == ESubType.SybTypeDoor &&
@@ -183,8 +183,8 @@ namespace jalvavex.COMClientAPI
                                     xmlServerEvent.Add(new XElement("LOCATION", ge.Location));
                                     xmlServerEvent.Add(new XElement("SERVERTIME", ge.ServerTime));
 
-                                    var Operators = ge.Operator as IOperator;
-                                    xmlServerEvent.Add(new XElement("OPERATOR", Operators == null ? "" : Operators.FirstName + " " + Operators.LastName));
+                                    var eventOperator = ge.Operator as IOperator;
+                                    xmlServerEvent.Add(new XElement("OPERATOR", eventOperator == null ? "" : eventOperator.FirstName + " " + eventOperator.LastName));
 
                                     xmlServerEvents.Add(xmlServerEvent);
 
@@ -222,10 +222,10 @@ namespace jalvavex.COMClientAPI
                                 }
                                 else
                                 {//TEST CODE FOR 2018.10.12
-                                    Console.WriteLine("[-------------------------------] KNOWN [-----] " + ge.Description.ToString());
+                                    Console.WriteLine("[-------------------------------] KNOWN [-----] " + ge.Description);
                                     // Unmatched system and door descriptions are reported as err,
                                     // so the host sees them rather than losing them.
-                                    CallbackMessage(MsgType.err, "OnEvent(" + ge.Type.ToString() + ")", ge.Description.ToString());
+                                    CallbackMessage(MsgType.err, "OnEvent(" + ge.Type.ToString() + ")", ge.Description);
                                 }
                             }//if (ge.Type == EObjType.objSystemEvent || ge.Type == EObjType.objDoorEvent) 
                             else if (ge.Type == EObjType.objCardEvent)
@@ -309,7 +309,7 @@ namespace jalvavex.COMClientAPI
                     if (devicelists != null)
                     {
                         // Every device found goes into DEVICELIST, which is empty if none.
-                        XElement xmlEntitys = null;
+                        XElement xmlDevice = null;
                         List<XElement> xmlChannels = new List<XElement>();
                         XElement xmlXafDevice = new XElement("DEVICELIST");
                         foreach (var e in devicelists)
@@ -320,8 +320,8 @@ namespace jalvavex.COMClientAPI
                                 if (ig.Type.Equals(EObjType.objDevice))
                                 {//device 
                                     // Channels are found three relation levels below the device.
-                                    xmlChannels = GetChannelChildrun(ig.Type, ig.ID);
-                                    xmlEntitys = new XElement("DEVICE"
+                                    xmlChannels = GetChannelChildren(ig.Type, ig.ID);
+                                    xmlDevice = new XElement("DEVICE"
                                             , new XElement("ID", ig.ID)
                                             , new XElement("TYPE", ig.Type)
                                             , new XElement("SUBTYPE", ig.SubType)
@@ -333,8 +333,8 @@ namespace jalvavex.COMClientAPI
                                     {
                                         xmlRelatives.Add(x);
                                     }
-                                    xmlEntitys.Add(xmlRelatives);
-                                    xmlXafDevice.Add(xmlEntitys);
+                                    xmlDevice.Add(xmlRelatives);
+                                    xmlXafDevice.Add(xmlDevice);
                                 }
                             }
                         }
@@ -364,10 +364,10 @@ namespace jalvavex.COMClientAPI
         /// CHANNEL elements; objects at the first two levels are not emitted. A null array, an
         /// object with no relatives, is skipped at every level.
         /// </summary>
-        private List<XElement> GetChannelChildrun(EObjType eObjType, int p)
+        private List<XElement> GetChannelChildren(EObjType eObjType, int id)
         {
             List<XElement> xmlChannels = new List<XElement>();
-            Array arrayRelative = _client.GetRelatives(eObjType, p, ERelation.relRelativeDown, null);
+            Array arrayRelative = _client.GetRelatives(eObjType, id, ERelation.relRelativeDown, null);
             if (arrayRelative == null)
                 return xmlChannels;
             foreach (var r in arrayRelative)

@@ -353,8 +353,7 @@ namespace jalvavex.HR
         }
 
         /// <summary>
-        /// This returns false if SaveChanges throws, including for a null accessGroup, which
-        /// produces no console output.
+        /// This returns false if SaveChanges throws, including for a null accessGroup.
         /// </summary>
         public static bool accessGroupSaveChanges(IAdvAccessGroup accessGroup)
         {
@@ -782,22 +781,7 @@ namespace jalvavex.HR
         {
             // Every exception has its message written to the console; the caller sees only the
             // null or false result.
-            if (exc is COMException)
-            {
-                Console.WriteLine((exc as COMException).Message);
-            }
-            else if (exc is ValidationException)
-            {
-                Console.WriteLine((exc as ValidationException).Message);
-            }
-            else if (exc is ArgumentException)
-            {
-                Console.WriteLine((exc as ArgumentException).Message);
-            }
-            else
-            {
-                Console.WriteLine(exc.Message);
-            }
+            Console.WriteLine(exc.Message);
         }
     }
 }
