@@ -81,31 +81,30 @@ namespace ts_alphaNet
         }
 
         /// <summary>
-        /// The parameter hides the _client field, so handlers attach to the passed client, not
-        /// necessarily the stored one.
+        /// Handlers attach to the passed client, not necessarily the stored one.
         /// </summary>
-        public bool RegisterHandler(AlphaNetClient _client)
+        public bool RegisterHandler(AlphaNetClient client)
         {
             try
             {
                 Debug.Write("[AlphaNet] AlphaNetConnect - RegisterHandler");
-                _client.OnQeueuElementRemoved += new AlphaNetClient.QeueuElementRemovedHandler(this.HandleQeueuElementRemoved);
-                _client.OnQueueElementAdded += new AlphaNetClient.QeueuElementAddedHandler(this.HandleQueueElementAdded);
-                _client.SetMessagePrinformat(MessagePrintFormat.Message);
-                _client.OnTCPConnectionUp += new AlphaNetClient.TCPConnectionUpHandler(this.HandleTCPUp);
-                _client.OnTCPConnectionDown += new AlphaNetClient.TCPConnectionDownHandler(this.HandleTCPDown);
-                _client.OnNodeConnectionDown += new AlphaNetClient.NodeConnectionDown(this.HandleNodeDown);
-                _client.OnNodeConnectionUp += new AlphaNetClient.NodeConnectionUpHandler(this.HandleNodeUp);
-                _client.OnNodeInfoReceived += new AlphaNetClient.NodeInfoReceivedHandler(this.HandleNodeInfoReceived);
-                _client.OnNodeStationsAdded += new AlphaNetClient.NodeStationsAddedHandler(this.HandleNodeStationsAdded);
-                _client.OnStationStateReceived += new AlphaNetClient.StationStateHandler(this.HandleStationState);
-                _client.OnStationBusyReceived += new AlphaNetClient.StationBusyHandler(this.HandleStationBusy);
-                _client.OnStationFreeReceived += new AlphaNetClient.StationfreeHandler(this.HandleStationFree);
-                _client.OnAllStationsAdded += new AlphaNetClient.AllStationsAddedHandler(this.HandleAllStationsAdded);
-                _client.OnStationConnect += new AlphaNetClient.StationConnectHandler(this.HandleStationConnect);
-                _client.OnStationDisconnect += new AlphaNetClient.StationDisconnectHandler(this.HandleStationDisconnect);
-                _client.OnCallRequest += new AlphaNetClient.CallRequestHandler(this.HandleCallRequest);
-                _client.OnCallRequestRemoved += new AlphaNetClient.CallRequestRemovedHandler(this.HandleCallRequestRemoved);
+                client.OnQeueuElementRemoved += new AlphaNetClient.QeueuElementRemovedHandler(this.HandleQeueuElementRemoved);
+                client.OnQueueElementAdded += new AlphaNetClient.QeueuElementAddedHandler(this.HandleQueueElementAdded);
+                client.SetMessagePrinformat(MessagePrintFormat.Message);
+                client.OnTCPConnectionUp += new AlphaNetClient.TCPConnectionUpHandler(this.HandleTCPUp);
+                client.OnTCPConnectionDown += new AlphaNetClient.TCPConnectionDownHandler(this.HandleTCPDown);
+                client.OnNodeConnectionDown += new AlphaNetClient.NodeConnectionDown(this.HandleNodeDown);
+                client.OnNodeConnectionUp += new AlphaNetClient.NodeConnectionUpHandler(this.HandleNodeUp);
+                client.OnNodeInfoReceived += new AlphaNetClient.NodeInfoReceivedHandler(this.HandleNodeInfoReceived);
+                client.OnNodeStationsAdded += new AlphaNetClient.NodeStationsAddedHandler(this.HandleNodeStationsAdded);
+                client.OnStationStateReceived += new AlphaNetClient.StationStateHandler(this.HandleStationState);
+                client.OnStationBusyReceived += new AlphaNetClient.StationBusyHandler(this.HandleStationBusy);
+                client.OnStationFreeReceived += new AlphaNetClient.StationfreeHandler(this.HandleStationFree);
+                client.OnAllStationsAdded += new AlphaNetClient.AllStationsAddedHandler(this.HandleAllStationsAdded);
+                client.OnStationConnect += new AlphaNetClient.StationConnectHandler(this.HandleStationConnect);
+                client.OnStationDisconnect += new AlphaNetClient.StationDisconnectHandler(this.HandleStationDisconnect);
+                client.OnCallRequest += new AlphaNetClient.CallRequestHandler(this.HandleCallRequest);
+                client.OnCallRequestRemoved += new AlphaNetClient.CallRequestRemovedHandler(this.HandleCallRequestRemoved);
                 return true;
             }
             catch(Exception ex)
@@ -119,12 +118,12 @@ namespace ts_alphaNet
         /// <summary>
         /// Handlers should be registered before this runs so early events are not missed.
         /// </summary>
-        public  void StartMonitor(AlphaNetClient _client)
+        public void StartMonitor(AlphaNetClient client)
         {
             try
             {
-                _client.StartListening();
-                _client.StartMonitorThread();
+                client.StartListening();
+                client.StartMonitorThread();
 
                 Debug.Write("[AlphaNet] AlphaNetConnect - StartMonitor");
                 CallbackMsg(MsgType.log, "StartMonitor", "Start Listening and MonitorThread");
@@ -242,7 +241,7 @@ namespace ts_alphaNet
             sMsg += "<CONNECTTIMESTAMP>"
                 + Convert.ToInt32(
                     (sc.ConnectTime.ToUniversalTime() - DateTime.Parse("1970-01-01 00:00:00"))
-               .   TotalSeconds)
+                    .TotalSeconds)
                 + "</CONNECTTIMESTAMP>";
             sMsg += "</STATIONCONNECTION>";
             CallbackMsg(MsgType.msg, "HandleStationConnect", sMsg);
