@@ -204,12 +204,12 @@ namespace Siemens.SiPass.Exception
             // and Code reports OK.
             info.AddValue("ResultNumber", mCodeList.Count);
             int i = 0;
-            foreach (var pTemp in mCodeList)
+            foreach (var code in mCodeList)
             {
                 string resName = "ValidationResult_" + i;
                 // Adding the enum value boxes it as ErrorCodeEnum; reading it with GetInt32 relies
                 // on the formatter converting it to the Int32 underlying type.
-                info.AddValue(resName, pTemp);
+                info.AddValue(resName, code);
                 i++;
             }
             // The base call stores message and inner exception; without it those would be lost on
