@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ADVANTAGELib;
-using System.Runtime.InteropServices;
-using Siemens.SiPass.Exception;
 using Microsoft.Win32;
 
 namespace jalvavex.HR
